@@ -1,5 +1,6 @@
 namespace Infoking.BizPeri.Windows.Control
 {
+    using System;
     using System.Drawing;
     using System.Windows.Forms;
 
@@ -32,6 +33,18 @@ namespace Infoking.BizPeri.Windows.Control
         #endregion
 
         #region Methods
+
+        /// <summary>
+        /// 离开表格；未绑定数据时 Mono 的 DataGrid 会因没有 ListManager 而出错，故不交给它处理。
+        /// </summary>
+        /// <param name="e">事件参数。</param>
+        protected override void OnLeave(EventArgs e)
+        {
+            if (this.ListManager != null)
+            {
+                base.OnLeave(e);
+            }
+        }
 
         /// <summary>
         /// 绘制表格，并在可见行的行标头写上行号。
