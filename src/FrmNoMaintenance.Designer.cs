@@ -6,7 +6,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
     /// <summary>
     ///资料编码维护窗体。
     /// </summary>
-    public class FrmNoMaintenance : Form
+    public partial class FrmNoMaintenance : Form
     {
         #region Fields
 
@@ -156,14 +156,14 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.gridColumn5,
             this.gridColumn6});
             this.tableStyle.HeaderForeColor = System.Drawing.SystemColors.ControlText;
-            this.tableStyle.MappingName = "";
+            this.tableStyle.MappingName = "BasicInfo";
             // 
             // gridColumn7
             // 
             this.gridColumn7.Format = "";
             this.gridColumn7.FormatInfo = null;
             this.gridColumn7.HeaderText = "原编码";
-            this.gridColumn7.MappingName = "";
+            this.gridColumn7.MappingName = "No";
             this.gridColumn7.ReadOnly = true;
             this.gridColumn7.Width = 75;
             // 
@@ -172,7 +172,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.gridColumn1.Format = "";
             this.gridColumn1.FormatInfo = null;
             this.gridColumn1.HeaderText = "新编码";
-            this.gridColumn1.MappingName = "";
+            this.gridColumn1.MappingName = "NewNo";
             this.gridColumn1.ReadOnly = true;
             this.gridColumn1.Width = 75;
             // 
@@ -181,7 +181,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.gridColumn2.Format = "";
             this.gridColumn2.FormatInfo = null;
             this.gridColumn2.HeaderText = "名称";
-            this.gridColumn2.MappingName = "";
+            this.gridColumn2.MappingName = "Name";
             this.gridColumn2.ReadOnly = true;
             this.gridColumn2.Width = 75;
             // 
@@ -190,7 +190,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.gridColumn3.Format = "";
             this.gridColumn3.FormatInfo = null;
             this.gridColumn3.HeaderText = "建档日期";
-            this.gridColumn3.MappingName = "";
+            this.gridColumn3.MappingName = "CreateDate";
             this.gridColumn3.ReadOnly = true;
             this.gridColumn3.Width = 75;
             // 
@@ -199,7 +199,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.gridColumn4.Format = "";
             this.gridColumn4.FormatInfo = null;
             this.gridColumn4.HeaderText = "建档人";
-            this.gridColumn4.MappingName = "";
+            this.gridColumn4.MappingName = "Creator";
             this.gridColumn4.ReadOnly = true;
             this.gridColumn4.Width = 75;
             // 
@@ -208,7 +208,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.gridColumn5.Format = "";
             this.gridColumn5.FormatInfo = null;
             this.gridColumn5.HeaderText = "暂停日期";
-            this.gridColumn5.MappingName = "";
+            this.gridColumn5.MappingName = "PauseDate";
             this.gridColumn5.NullText = "";
             this.gridColumn5.ReadOnly = true;
             this.gridColumn5.Width = 75;
@@ -218,7 +218,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.gridColumn6.Format = "";
             this.gridColumn6.FormatInfo = null;
             this.gridColumn6.HeaderText = "备注";
-            this.gridColumn6.MappingName = "";
+            this.gridColumn6.MappingName = "Remark";
             this.gridColumn6.NullText = "";
             this.gridColumn6.ReadOnly = true;
             this.gridColumn6.Width = 110;
@@ -279,6 +279,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.btnClear.TabIndex = 5;
             this.btnClear.Tag = "btnClear";
             this.btnClear.Text = "清 空";
+            this.btnClear.Click += new System.EventHandler(this.btnClear_Click);
             // 
             // btnSearch
             // 
@@ -289,6 +290,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.btnSearch.TabIndex = 4;
             this.btnSearch.Tag = "btnSearch";
             this.btnSearch.Text = "查 找";
+            this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
             // 
             // lable3
             // 
@@ -347,6 +349,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.btnReplace.TabIndex = 2;
             this.btnReplace.Tag = "btnDisplace";
             this.btnReplace.Text = "替换";
+            this.btnReplace.Click += new System.EventHandler(this.btnReplace_Click);
             // 
             // txtNewNo
             // 
@@ -366,6 +369,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.btnClose.TabIndex = 4;
             this.btnClose.Tag = "btnClose";
             this.btnClose.Text = "取消";
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
             // btnOK
             // 
@@ -376,6 +380,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.btnOK.TabIndex = 3;
             this.btnOK.Tag = "btnOK";
             this.btnOK.Text = "提交";
+            this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
             // 
             // lable5
             // 
