@@ -53,12 +53,11 @@ namespace Infoking.BizPeri.Windows.Control
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            if (!this.ShowRowIndex || this.DataSource == null)
+            if (!this.ShowRowIndex || this.ListManager == null)
             {
                 return;
             }
-            int count = this.BindingContext[this.DataSource, this.DataMember].Count;
-            for (int i = 0; i < count; i++)
+            for (int i = 0; i < this.ListManager.Count; i++)
             {
                 Rectangle cell = this.GetCellBounds(i, 0);
                 if (this.HitTest(this.RowHeaderWidth / 2, cell.Y + 1).Row == i)
