@@ -63,7 +63,8 @@ namespace EvtaDor.BizPeri.Client.WinUI
         {
             DataSet data = this.Read();
             DataTable table = data.Tables[type];
-            foreach (DataRow row in rows.Select("NewNo <> ''"))
+            DataRow[] changed = rows.Select("NewNo <> ''");
+            foreach (DataRow row in changed)
             {
                 DataRow record = BasicInfoFile.FindRow(table, row["No"]);
                 DataRow holder = BasicInfoFile.FindRow(table, row["NewNo"]);
@@ -74,7 +75,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
                 record["No"] = row["NewNo"];
             }
             data.WriteXml(this.path);
-            foreach (DataRow row in rows.Select("NewNo <> ''"))
+            foreach (DataRow row in changed)
             {
                 row["No"] = row["NewNo"];
                 row["NewNo"] = "";
