@@ -18,7 +18,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
         private Infoking.Common.Windows.Control.IKButton btnSearch;
         private Infoking.Common.Windows.Control.IKLabel lable3;
         private Infoking.Common.Windows.Control.IKLabel lable2;
-        private Infoking.Common.Windows.Control.IKGroupBox gbPriceSetting;
+        private Infoking.Common.Windows.Control.IKGroupBox gbNewNo;
         private Infoking.Common.Windows.Control.IKButton btnClose;
         private Infoking.Common.Windows.Control.IKButton btnOK;
         private Infoking.Common.Windows.Control.IKLabel lable5;
@@ -96,7 +96,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.lable3 = new Infoking.Common.Windows.Control.IKLabel();
             this.txtNo = new Infoking.Common.Windows.Control.IKTextBox();
             this.lable2 = new Infoking.Common.Windows.Control.IKLabel();
-            this.gbPriceSetting = new Infoking.Common.Windows.Control.IKGroupBox();
+            this.gbNewNo = new Infoking.Common.Windows.Control.IKGroupBox();
             this.btnReplace = new Infoking.Common.Windows.Control.IKButton();
             this.txtNewNo = new Infoking.Common.Windows.Control.IKTextBox();
             this.btnClose = new Infoking.Common.Windows.Control.IKButton();
@@ -107,7 +107,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             ((System.ComponentModel.ISupportInitialize)(this.dgBasicInfo)).BeginInit();
             this.ikPanel2.SuspendLayout();
             this.gbSearch.SuspendLayout();
-            this.gbPriceSetting.SuspendLayout();
+            this.gbNewNo.SuspendLayout();
             this.SuspendLayout();
             // 
             // ikPanel1
@@ -229,7 +229,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikPanel2.AutoScrollMinSize = new System.Drawing.Size(564, 172);
             this.ikPanel2.BackColor = System.Drawing.Color.Lavender;
             this.ikPanel2.Controls.Add(this.gbSearch);
-            this.ikPanel2.Controls.Add(this.gbPriceSetting);
+            this.ikPanel2.Controls.Add(this.gbNewNo);
             this.ikPanel2.Dock = System.Windows.Forms.DockStyle.Top;
             this.ikPanel2.Location = new System.Drawing.Point(0, 28);
             this.ikPanel2.Name = "ikPanel2";
@@ -321,24 +321,24 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.lable2.Text = "编码：";
             this.lable2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // gbPriceSetting
+            // gbNewNo
             // 
-            this.gbPriceSetting.Anchor = (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            this.gbNewNo.Anchor = (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right);
-            this.gbPriceSetting.BackColor = System.Drawing.Color.Lavender;
-            this.gbPriceSetting.Controls.Add(this.btnReplace);
-            this.gbPriceSetting.Controls.Add(this.txtNewNo);
-            this.gbPriceSetting.Controls.Add(this.btnClose);
-            this.gbPriceSetting.Controls.Add(this.btnOK);
-            this.gbPriceSetting.Controls.Add(this.lable5);
-            this.gbPriceSetting.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.gbPriceSetting.Location = new System.Drawing.Point(0, 96);
-            this.gbPriceSetting.Name = "gbPriceSetting";
-            this.gbPriceSetting.Size = new System.Drawing.Size(564, 76);
-            this.gbPriceSetting.TabIndex = 1;
-            this.gbPriceSetting.TabStop = false;
-            this.gbPriceSetting.Text = "新编码";
+            this.gbNewNo.BackColor = System.Drawing.Color.Lavender;
+            this.gbNewNo.Controls.Add(this.btnReplace);
+            this.gbNewNo.Controls.Add(this.txtNewNo);
+            this.gbNewNo.Controls.Add(this.btnClose);
+            this.gbNewNo.Controls.Add(this.btnOK);
+            this.gbNewNo.Controls.Add(this.lable5);
+            this.gbNewNo.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.gbNewNo.Location = new System.Drawing.Point(0, 96);
+            this.gbNewNo.Name = "gbNewNo";
+            this.gbNewNo.Size = new System.Drawing.Size(564, 76);
+            this.gbNewNo.TabIndex = 1;
+            this.gbNewNo.TabStop = false;
+            this.gbNewNo.Text = "新编码";
             // 
             // btnReplace
             // 
@@ -419,7 +419,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             ((System.ComponentModel.ISupportInitialize)(this.dgBasicInfo)).EndInit();
             this.ikPanel2.ResumeLayout(false);
             this.gbSearch.ResumeLayout(false);
-            this.gbPriceSetting.ResumeLayout(false);
+            this.gbNewNo.ResumeLayout(false);
             this.ResumeLayout(false);
         }
         #endregion

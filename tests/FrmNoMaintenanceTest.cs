@@ -63,8 +63,8 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
             Assert.Equal("资料编码维护", this.form.Text);
             Assert.True(this.Find("gbSearch").Visible);
             Assert.Equal("原编码", this.Find("gbSearch").Text);
-            Assert.True(this.Find("gbPriceSetting").Visible);
-            Assert.Equal("新编码", this.Find("gbPriceSetting").Text);
+            Assert.True(this.Find("gbNewNo").Visible);
+            Assert.Equal("新编码", this.Find("gbNewNo").Text);
         }
 
         /// <summary>
